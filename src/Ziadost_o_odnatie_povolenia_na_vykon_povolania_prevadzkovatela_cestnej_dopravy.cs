@@ -11,6 +11,13 @@ namespace renbeZo.ValidationTypes.FormVersion.v243
 	/// </summary>
 	public  class Ziadost_o_odnatie_povolenia_na_vykon_povolania_prevadzkovatela_cestnej_dopravy :  ValidationSectionBase
 	{
+		private List<Nazov> _Nazov;
+		private List<secVolnyRiadok> _secVolnyRiadok;
+		private List<secZiadatel> _secZiadatel;
+		private List<secZIadatelFO> _secZIadatelFO;
+		private List<secZiadatelPOPod> _secZiadatelPOPod;
+		private List<secZiadatelPO> _secZiadatelPO;
+
         [XmlElement("Nazov")]
 		public List<Nazov> Nazov
 		{

@@ -11,6 +11,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v243
 	/// </summary>
 	public  class secKorespodencnaAdresaZiadatelaHelp : ValidationSectionBase
 	{
+		private List<secKorespodencnaAdresaZiadatela> _secKorespodencnaAdresaZiadatela;
+
         [XmlElement("secKorespodencnaAdresaZiadatela")]
 		public List<secKorespodencnaAdresaZiadatela> secKorespodencnaAdresaZiadatela
 		{

@@ -11,6 +11,12 @@ namespace renbeZo.ValidationTypes.FormVersion.v243
 	/// </summary>
 	public  class secZiadatelPO : ValidationSectionBase
 	{
+		private string _ziadatelPOMeno;
+		private List<secAdresaZiadatelaPO> _secAdresaZiadatelaPO;
+		private List<secIdentifInformaciePO> _secIdentifInformaciePO;
+		private List<secKontaktInformaciePO3> _secKontaktInformaciePO3;
+		private List<secKorespodencnaAdresaZiadatelaHelp> _secKorespodencnaAdresaZiadatelaHelp;
+
 		/// <summary>
 		/// Has no XmlElement attribute, so XmlSerializer binds it from an element named exactly
 		/// ziadatelPOMeno.
