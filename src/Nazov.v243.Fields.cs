@@ -1,5 +1,4 @@
-// Backing fields of the sections declared in Nazov.v243.cs;
-// none is initialised, so a list stays null until it is assigned.
+// Backing field of the section declared in Nazov.v243.cs; it is not initialised.
 namespace renbeZo.ValidationTypes.FormVersion.v243
 {
     public partial class Nazov
